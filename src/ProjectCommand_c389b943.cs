@@ -1,9 +1,6 @@
 using System;
 using Rhino;
 using Rhino.Commands;
-using Rhino.DocObjects;
-using Rhino.Display;
-using Rhino.Geometry;
 
 namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
 {
