@@ -1,5 +1,4 @@
 using Rhino.Commands;
-using RhinoCodePlatform.Rhino3D.Projects.Plugin;
 
 namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
 {
